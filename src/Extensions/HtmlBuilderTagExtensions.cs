@@ -21,13 +21,13 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.A);
     }
 
-        /// <summary>
-        /// Because this is a params collection, A(x, y) builds a new List from the arguments at the
-        /// call site. Passing an existing List&lt;IHtmlContent&gt; hands over that same list
-        /// instead. A literal null argument is ambiguous between this overload and the string one
-        /// and fails to compile unless cast to one of the two types.
-        /// </summary>
-        public static HtmlBuilder A(params List<IHtmlContent> children)
+    /// <summary>
+    /// Because this is a params collection, A(x, y) builds a new List from the arguments at the
+    /// call site. Passing an existing List&lt;IHtmlContent&gt; hands over that same list
+    /// instead. A literal null argument is ambiguous between this overload and the string one
+    /// and fails to compile unless cast to one of the two types.
+    /// </summary>
+    public static HtmlBuilder A(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.A, children);
     }
@@ -50,11 +50,11 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Abbr);
     }
 
-        /// <summary>
-        /// Overload resolution between the three Abbr forms follows the same rules as A: zero
-        /// arguments, list or expanded params, and a single string each pick one overload.
-        /// </summary>
-        public static HtmlBuilder Abbr(params List<IHtmlContent> children)
+    /// <summary>
+    /// Overload resolution between the three Abbr forms follows the same rules as A: zero
+    /// arguments, list or expanded params, and a single string each pick one overload.
+    /// </summary>
+    public static HtmlBuilder Abbr(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Abbr, children);
     }
@@ -72,7 +72,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Address);
     }
 
-        public static HtmlBuilder Address(params List<IHtmlContent> children)
+    public static HtmlBuilder Address(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Address, children);
     }
@@ -92,7 +92,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Area);
     }
 
-        public static HtmlBuilder Area(params List<IHtmlContent> children)
+    public static HtmlBuilder Area(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Area, children);
     }
@@ -110,7 +110,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Article);
     }
 
-        public static HtmlBuilder Article(params List<IHtmlContent> children)
+    public static HtmlBuilder Article(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Article, children);
     }
@@ -128,7 +128,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Aside);
     }
 
-        public static HtmlBuilder Aside(params List<IHtmlContent> children)
+    public static HtmlBuilder Aside(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Aside, children);
     }
@@ -147,7 +147,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Audio);
     }
 
-        public static HtmlBuilder Audio(params List<IHtmlContent> children)
+    public static HtmlBuilder Audio(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Audio, children);
     }
@@ -165,7 +165,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.B);
     }
 
-        public static HtmlBuilder B(params List<IHtmlContent> children)
+    public static HtmlBuilder B(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.B, children);
     }
@@ -183,7 +183,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Base);
     }
 
-        public static HtmlBuilder Base(params List<IHtmlContent> children)
+    public static HtmlBuilder Base(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Base, children);
     }
@@ -201,7 +201,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Bdi);
     }
 
-        public static HtmlBuilder Bdi(params List<IHtmlContent> children)
+    public static HtmlBuilder Bdi(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Bdi, children);
     }
@@ -219,7 +219,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Bdo);
     }
 
-        public static HtmlBuilder Bdo(params List<IHtmlContent> children)
+    public static HtmlBuilder Bdo(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Bdo, children);
     }
@@ -237,7 +237,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Blockquote);
     }
 
-        public static HtmlBuilder Blockquote(params List<IHtmlContent> children)
+    public static HtmlBuilder Blockquote(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Blockquote, children);
     }
@@ -256,7 +256,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Body);
     }
 
-        public static HtmlBuilder Body(params List<IHtmlContent> children)
+    public static HtmlBuilder Body(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Body, children);
     }
@@ -275,7 +275,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Br);
     }
 
-        public static HtmlBuilder Br(params List<IHtmlContent> children)
+    public static HtmlBuilder Br(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Br, children);
     }
@@ -293,7 +293,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Button);
     }
 
-        public static HtmlBuilder Button(params List<IHtmlContent> children)
+    public static HtmlBuilder Button(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Button, children);
     }
@@ -311,7 +311,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Canvas);
     }
 
-        public static HtmlBuilder Canvas(params List<IHtmlContent> children)
+    public static HtmlBuilder Canvas(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Canvas, children);
     }
@@ -329,7 +329,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Caption);
     }
 
-        public static HtmlBuilder Caption(params List<IHtmlContent> children)
+    public static HtmlBuilder Caption(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Caption, children);
     }
@@ -347,7 +347,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Center);
     }
 
-        public static HtmlBuilder Center(params List<IHtmlContent> children)
+    public static HtmlBuilder Center(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Center, children);
     }
@@ -365,7 +365,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Cite);
     }
 
-        public static HtmlBuilder Cite(params List<IHtmlContent> children)
+    public static HtmlBuilder Cite(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Cite, children);
     }
@@ -383,7 +383,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Code);
     }
 
-        public static HtmlBuilder Code(params List<IHtmlContent> children)
+    public static HtmlBuilder Code(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Code, children);
     }
@@ -401,7 +401,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Col);
     }
 
-        public static HtmlBuilder Col(params List<IHtmlContent> children)
+    public static HtmlBuilder Col(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Col, children);
     }
@@ -420,7 +420,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.ColGroup);
     }
 
-        public static HtmlBuilder ColGroup(params List<IHtmlContent> children)
+    public static HtmlBuilder ColGroup(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.ColGroup, children);
     }
@@ -438,7 +438,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Data);
     }
 
-        public static HtmlBuilder Data(params List<IHtmlContent> children)
+    public static HtmlBuilder Data(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Data, children);
     }
@@ -456,7 +456,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Datalist);
     }
 
-        public static HtmlBuilder Datalist(params List<IHtmlContent> children)
+    public static HtmlBuilder Datalist(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Datalist, children);
     }
@@ -474,7 +474,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Dd);
     }
 
-        public static HtmlBuilder Dd(params List<IHtmlContent> children)
+    public static HtmlBuilder Dd(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Dd, children);
     }
@@ -492,7 +492,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Del);
     }
 
-        public static HtmlBuilder Del(params List<IHtmlContent> children)
+    public static HtmlBuilder Del(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Del, children);
     }
@@ -510,7 +510,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Details);
     }
 
-        public static HtmlBuilder Details(params List<IHtmlContent> children)
+    public static HtmlBuilder Details(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Details, children);
     }
@@ -528,7 +528,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Dfn);
     }
 
-        public static HtmlBuilder Dfn(params List<IHtmlContent> children)
+    public static HtmlBuilder Dfn(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Dfn, children);
     }
@@ -546,7 +546,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Dialog);
     }
 
-        public static HtmlBuilder Dialog(params List<IHtmlContent> children)
+    public static HtmlBuilder Dialog(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Dialog, children);
     }
@@ -564,7 +564,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Div);
     }
 
-        public static HtmlBuilder Div(params List<IHtmlContent> children)
+    public static HtmlBuilder Div(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Div, children);
     }
@@ -582,7 +582,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Dl);
     }
 
-        public static HtmlBuilder Dl(params List<IHtmlContent> children)
+    public static HtmlBuilder Dl(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Dl, children);
     }
@@ -600,7 +600,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Dt);
     }
 
-        public static HtmlBuilder Dt(params List<IHtmlContent> children)
+    public static HtmlBuilder Dt(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Dt, children);
     }
@@ -618,7 +618,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Em);
     }
 
-        public static HtmlBuilder Em(params List<IHtmlContent> children)
+    public static HtmlBuilder Em(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Em, children);
     }
@@ -636,7 +636,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Embed);
     }
 
-        public static HtmlBuilder Embed(params List<IHtmlContent> children)
+    public static HtmlBuilder Embed(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Embed, children);
     }
@@ -654,7 +654,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Fieldset);
     }
 
-        public static HtmlBuilder Fieldset(params List<IHtmlContent> children)
+    public static HtmlBuilder Fieldset(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Fieldset, children);
     }
@@ -672,7 +672,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Figcaption);
     }
 
-        public static HtmlBuilder Figcaption(params List<IHtmlContent> children)
+    public static HtmlBuilder Figcaption(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Figcaption, children);
     }
@@ -690,7 +690,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Figure);
     }
 
-        public static HtmlBuilder Figure(params List<IHtmlContent> children)
+    public static HtmlBuilder Figure(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Figure, children);
     }
@@ -708,7 +708,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Footer);
     }
 
-        public static HtmlBuilder Footer(params List<IHtmlContent> children)
+    public static HtmlBuilder Footer(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Footer, children);
     }
@@ -726,7 +726,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Form);
     }
 
-        public static HtmlBuilder Form(params List<IHtmlContent> children)
+    public static HtmlBuilder Form(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Form, children);
     }
@@ -745,7 +745,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.H1);
     }
 
-        public static HtmlBuilder H1(params List<IHtmlContent> children)
+    public static HtmlBuilder H1(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.H1, children);
     }
@@ -760,7 +760,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.H2);
     }
 
-        public static HtmlBuilder H2(params List<IHtmlContent> children)
+    public static HtmlBuilder H2(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.H2, children);
     }
@@ -775,7 +775,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.H3);
     }
 
-        public static HtmlBuilder H3(params List<IHtmlContent> children)
+    public static HtmlBuilder H3(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.H3, children);
     }
@@ -790,7 +790,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.H4);
     }
 
-        public static HtmlBuilder H4(params List<IHtmlContent> children)
+    public static HtmlBuilder H4(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.H4, children);
     }
@@ -805,7 +805,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.H5);
     }
 
-        public static HtmlBuilder H5(params List<IHtmlContent> children)
+    public static HtmlBuilder H5(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.H5, children);
     }
@@ -820,7 +820,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.H6);
     }
 
-        public static HtmlBuilder H6(params List<IHtmlContent> children)
+    public static HtmlBuilder H6(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.H6, children);
     }
@@ -838,7 +838,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Head);
     }
 
-        public static HtmlBuilder Head(params List<IHtmlContent> children)
+    public static HtmlBuilder Head(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Head, children);
     }
@@ -857,7 +857,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Header);
     }
 
-        public static HtmlBuilder Header(params List<IHtmlContent> children)
+    public static HtmlBuilder Header(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Header, children);
     }
@@ -875,7 +875,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Hr);
     }
 
-        public static HtmlBuilder Hr(params List<IHtmlContent> children)
+    public static HtmlBuilder Hr(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Hr, children);
     }
@@ -893,7 +893,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Html);
     }
 
-        public static HtmlBuilder Html(params List<IHtmlContent> children)
+    public static HtmlBuilder Html(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Html, children);
     }
@@ -908,7 +908,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.I);
     }
 
-        public static HtmlBuilder I(params List<IHtmlContent> children)
+    public static HtmlBuilder I(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.I, children);
     }
@@ -926,7 +926,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Iframe);
     }
 
-        public static HtmlBuilder Iframe(params List<IHtmlContent> children)
+    public static HtmlBuilder Iframe(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Iframe, children);
     }
@@ -944,7 +944,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Img);
     }
 
-        public static HtmlBuilder Img(params List<IHtmlContent> children)
+    public static HtmlBuilder Img(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Img, children);
     }
@@ -962,7 +962,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Input);
     }
 
-        public static HtmlBuilder Input(params List<IHtmlContent> children)
+    public static HtmlBuilder Input(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Input, children);
     }
@@ -980,7 +980,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Ins);
     }
 
-        public static HtmlBuilder Ins(params List<IHtmlContent> children)
+    public static HtmlBuilder Ins(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Ins, children);
     }
@@ -998,7 +998,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Kbd);
     }
 
-        public static HtmlBuilder Kbd(params List<IHtmlContent> children)
+    public static HtmlBuilder Kbd(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Kbd, children);
     }
@@ -1016,7 +1016,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Label);
     }
 
-        public static HtmlBuilder Label(params List<IHtmlContent> children)
+    public static HtmlBuilder Label(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Label, children);
     }
@@ -1034,7 +1034,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Legend);
     }
 
-        public static HtmlBuilder Legend(params List<IHtmlContent> children)
+    public static HtmlBuilder Legend(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Legend, children);
     }
@@ -1052,7 +1052,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Li);
     }
 
-        public static HtmlBuilder Li(params List<IHtmlContent> children)
+    public static HtmlBuilder Li(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Li, children);
     }
@@ -1071,7 +1071,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Link);
     }
 
-        public static HtmlBuilder Link(params List<IHtmlContent> children)
+    public static HtmlBuilder Link(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Link, children);
     }
@@ -1089,7 +1089,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Main);
     }
 
-        public static HtmlBuilder Main(params List<IHtmlContent> children)
+    public static HtmlBuilder Main(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Main, children);
     }
@@ -1107,7 +1107,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Map);
     }
 
-        public static HtmlBuilder Map(params List<IHtmlContent> children)
+    public static HtmlBuilder Map(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Map, children);
     }
@@ -1125,7 +1125,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Mark);
     }
 
-        public static HtmlBuilder Mark(params List<IHtmlContent> children)
+    public static HtmlBuilder Mark(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Mark, children);
     }
@@ -1143,7 +1143,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Meta);
     }
 
-        public static HtmlBuilder Meta(params List<IHtmlContent> children)
+    public static HtmlBuilder Meta(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Meta, children);
     }
@@ -1161,7 +1161,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Meter);
     }
 
-        public static HtmlBuilder Meter(params List<IHtmlContent> children)
+    public static HtmlBuilder Meter(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Meter, children);
     }
@@ -1179,7 +1179,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Nav);
     }
 
-        public static HtmlBuilder Nav(params List<IHtmlContent> children)
+    public static HtmlBuilder Nav(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Nav, children);
     }
@@ -1197,7 +1197,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Noscript);
     }
 
-        public static HtmlBuilder Noscript(params List<IHtmlContent> children)
+    public static HtmlBuilder Noscript(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Noscript, children);
     }
@@ -1216,7 +1216,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Object);
     }
 
-        public static HtmlBuilder Object(params List<IHtmlContent> children)
+    public static HtmlBuilder Object(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Object, children);
     }
@@ -1234,7 +1234,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Ol);
     }
 
-        public static HtmlBuilder Ol(params List<IHtmlContent> children)
+    public static HtmlBuilder Ol(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Ol, children);
     }
@@ -1252,7 +1252,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.OptGroup);
     }
 
-        public static HtmlBuilder OptGroup(params List<IHtmlContent> children)
+    public static HtmlBuilder OptGroup(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.OptGroup, children);
     }
@@ -1270,7 +1270,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Option);
     }
 
-        public static HtmlBuilder Option(params List<IHtmlContent> children)
+    public static HtmlBuilder Option(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Option, children);
     }
@@ -1288,7 +1288,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Output);
     }
 
-        public static HtmlBuilder Output(params List<IHtmlContent> children)
+    public static HtmlBuilder Output(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Output, children);
     }
@@ -1306,7 +1306,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.P);
     }
 
-        public static HtmlBuilder P(params List<IHtmlContent> children)
+    public static HtmlBuilder P(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.P, children);
     }
@@ -1324,7 +1324,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Picture);
     }
 
-        public static HtmlBuilder Picture(params List<IHtmlContent> children)
+    public static HtmlBuilder Picture(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Picture, children);
     }
@@ -1342,7 +1342,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Pre);
     }
 
-        public static HtmlBuilder Pre(params List<IHtmlContent> children)
+    public static HtmlBuilder Pre(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Pre, children);
     }
@@ -1360,7 +1360,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Progress);
     }
 
-        public static HtmlBuilder Progress(params List<IHtmlContent> children)
+    public static HtmlBuilder Progress(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Progress, children);
     }
@@ -1378,7 +1378,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Q);
     }
 
-        public static HtmlBuilder Q(params List<IHtmlContent> children)
+    public static HtmlBuilder Q(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Q, children);
     }
@@ -1396,7 +1396,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Rp);
     }
 
-        public static HtmlBuilder Rp(params List<IHtmlContent> children)
+    public static HtmlBuilder Rp(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Rp, children);
     }
@@ -1414,7 +1414,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Rt);
     }
 
-        public static HtmlBuilder Rt(params List<IHtmlContent> children)
+    public static HtmlBuilder Rt(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Rt, children);
     }
@@ -1432,7 +1432,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Ruby);
     }
 
-        public static HtmlBuilder Ruby(params List<IHtmlContent> children)
+    public static HtmlBuilder Ruby(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Ruby, children);
     }
@@ -1450,7 +1450,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.S);
     }
 
-        public static HtmlBuilder S(params List<IHtmlContent> children)
+    public static HtmlBuilder S(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.S, children);
     }
@@ -1468,7 +1468,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Samp);
     }
 
-        public static HtmlBuilder Samp(params List<IHtmlContent> children)
+    public static HtmlBuilder Samp(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Samp, children);
     }
@@ -1487,7 +1487,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Script);
     }
 
-        public static HtmlBuilder Script(params List<IHtmlContent> children)
+    public static HtmlBuilder Script(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Script, children);
     }
@@ -1505,7 +1505,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Section);
     }
 
-        public static HtmlBuilder Section(params List<IHtmlContent> children)
+    public static HtmlBuilder Section(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Section, children);
     }
@@ -1523,7 +1523,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Select);
     }
 
-        public static HtmlBuilder Select(params List<IHtmlContent> children)
+    public static HtmlBuilder Select(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Select, children);
     }
@@ -1541,7 +1541,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Small);
     }
 
-        public static HtmlBuilder Small(params List<IHtmlContent> children)
+    public static HtmlBuilder Small(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Small, children);
     }
@@ -1559,7 +1559,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Source);
     }
 
-        public static HtmlBuilder Source(params List<IHtmlContent> children)
+    public static HtmlBuilder Source(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Source, children);
     }
@@ -1577,7 +1577,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Span);
     }
 
-        public static HtmlBuilder Span(params List<IHtmlContent> children)
+    public static HtmlBuilder Span(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Span, children);
     }
@@ -1595,7 +1595,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Strong);
     }
 
-        public static HtmlBuilder Strong(params List<IHtmlContent> children)
+    public static HtmlBuilder Strong(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Strong, children);
     }
@@ -1614,7 +1614,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Style);
     }
 
-        public static HtmlBuilder Style(params List<IHtmlContent> children)
+    public static HtmlBuilder Style(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Style, children);
     }
@@ -1632,7 +1632,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Sub);
     }
 
-        public static HtmlBuilder Sub(params List<IHtmlContent> children)
+    public static HtmlBuilder Sub(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Sub, children);
     }
@@ -1650,7 +1650,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Summary);
     }
 
-        public static HtmlBuilder Summary(params List<IHtmlContent> children)
+    public static HtmlBuilder Summary(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Summary, children);
     }
@@ -1668,7 +1668,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Sup);
     }
 
-        public static HtmlBuilder Sup(params List<IHtmlContent> children)
+    public static HtmlBuilder Sup(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Sup, children);
     }
@@ -1687,7 +1687,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Table);
     }
 
-        public static HtmlBuilder Table(params List<IHtmlContent> children)
+    public static HtmlBuilder Table(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Table, children);
     }
@@ -1705,7 +1705,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Tbody);
     }
 
-        public static HtmlBuilder Tbody(params List<IHtmlContent> children)
+    public static HtmlBuilder Tbody(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Tbody, children);
     }
@@ -1723,7 +1723,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Td);
     }
 
-        public static HtmlBuilder Td(params List<IHtmlContent> children)
+    public static HtmlBuilder Td(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Td, children);
     }
@@ -1741,7 +1741,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Template);
     }
 
-        public static HtmlBuilder Template(params List<IHtmlContent> children)
+    public static HtmlBuilder Template(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Template, children);
     }
@@ -1759,7 +1759,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.TextArea);
     }
 
-        public static HtmlBuilder TextArea(params List<IHtmlContent> children)
+    public static HtmlBuilder TextArea(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.TextArea, children);
     }
@@ -1777,7 +1777,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Tfoot);
     }
 
-        public static HtmlBuilder Tfoot(params List<IHtmlContent> children)
+    public static HtmlBuilder Tfoot(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Tfoot, children);
     }
@@ -1795,7 +1795,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Th);
     }
 
-        public static HtmlBuilder Th(params List<IHtmlContent> children)
+    public static HtmlBuilder Th(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Th, children);
     }
@@ -1813,7 +1813,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Thead);
     }
 
-        public static HtmlBuilder Thead(params List<IHtmlContent> children)
+    public static HtmlBuilder Thead(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Thead, children);
     }
@@ -1831,7 +1831,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Time);
     }
 
-        public static HtmlBuilder Time(params List<IHtmlContent> children)
+    public static HtmlBuilder Time(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Time, children);
     }
@@ -1849,7 +1849,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Title);
     }
 
-        public static HtmlBuilder Title(params List<IHtmlContent> children)
+    public static HtmlBuilder Title(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Title, children);
     }
@@ -1867,7 +1867,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Tr);
     }
 
-        public static HtmlBuilder Tr(params List<IHtmlContent> children)
+    public static HtmlBuilder Tr(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Tr, children);
     }
@@ -1885,7 +1885,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Track);
     }
 
-        public static HtmlBuilder Track(params List<IHtmlContent> children)
+    public static HtmlBuilder Track(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Track, children);
     }
@@ -1903,7 +1903,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.U);
     }
 
-        public static HtmlBuilder U(params List<IHtmlContent> children)
+    public static HtmlBuilder U(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.U, children);
     }
@@ -1921,7 +1921,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Ul);
     }
 
-        public static HtmlBuilder Ul(params List<IHtmlContent> children)
+    public static HtmlBuilder Ul(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Ul, children);
     }
@@ -1939,7 +1939,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Var);
     }
 
-        public static HtmlBuilder Var(params List<IHtmlContent> children)
+    public static HtmlBuilder Var(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Var, children);
     }
@@ -1957,7 +1957,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Video);
     }
 
-        public static HtmlBuilder Video(params List<IHtmlContent> children)
+    public static HtmlBuilder Video(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Video, children);
     }
@@ -1975,7 +1975,7 @@ public static class HtmlBuilderTagExtensions
         return new HtmlBuilder(HtmlTag.Wbr);
     }
 
-        public static HtmlBuilder Wbr(params List<IHtmlContent> children)
+    public static HtmlBuilder Wbr(params List<IHtmlContent> children)
     {
         return new HtmlBuilder(HtmlTag.Wbr, children);
     }
