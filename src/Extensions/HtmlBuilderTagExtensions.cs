@@ -413,7 +413,7 @@ public static class HtmlBuilderTagExtensions
 
     /// <summary>
     /// ColGroup follows the A pattern with HtmlTag.ColGroup. The method name keeps the same casing
-    /// as the enum member.
+    /// as the HtmlTag field.
     /// </summary>
     public static HtmlBuilder ColGroup()
     {
@@ -850,7 +850,7 @@ public static class HtmlBuilderTagExtensions
 
     /// <summary>
     /// Header follows the A pattern with HtmlTag.Header. It is a separate element from Head and a
-    /// separate enum member.
+    /// separate HtmlTag field.
     /// </summary>
     public static HtmlBuilder Header()
     {
